@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 
-public partial class view_bill_details : System.Web.UI.Page
+public partial class view_bill_details_2 : System.Web.UI.Page
 {
     SqlConnection con=new SqlConnection (TestConn.src);
     protected void Page_Load(object sender, EventArgs e)

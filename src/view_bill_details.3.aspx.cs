@@ -6,10 +6,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using ClsManageSecurity;
 using BLL;
 
-public partial class view_bill_details : System.Web.UI.Page
+public partial class view_bill_details_3 : System.Web.UI.Page
 {
     BLLAccount objBLLAccount=new BLLAccount();
     protected void Page_Load(object sender, EventArgs e)

@@ -2,8 +2,7 @@ namespace ASP {
     using System;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.DataAccess;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.Mobile;
     using System.Web.Security;
     using System.Web.SessionState;

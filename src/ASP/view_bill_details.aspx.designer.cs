@@ -8,9 +8,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control95(System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
-            @__ctrl = this.__BuildControl__control96();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control96();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -113,9 +113,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control93(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control94();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control94();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -220,9 +220,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control122(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control123();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control123();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -236,15 +236,15 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control85(System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
-            @__ctrl = this.__BuildControl__control86();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control89();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control92();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control121();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control86();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control89();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control92();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control121();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -347,9 +347,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control83(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control84();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control84();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -377,17 +377,17 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control38(System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
-            @__ctrl = this.__BuildControl__control39();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control42();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControlTr5();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControlTr6();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControlTr7();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control39();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control42();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControlTr5();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControlTr6();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControlTr7();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -606,11 +606,11 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control126(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control127();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control128();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control127();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control128();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -651,9 +651,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control130(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control131();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control131();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -667,11 +667,11 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control124(System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
-            @__ctrl = this.__BuildControl__control125();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control129();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control125();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control129();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -736,9 +736,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control134(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control135();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control135();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -784,9 +784,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control137(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control138();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control138();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -891,9 +891,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control140(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control141();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control141();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -944,9 +944,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control143(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control144();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control144();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -1065,9 +1065,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control145(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control146();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control146();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -1132,9 +1132,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control148(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control149();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control149();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -1235,13 +1235,13 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control155(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             
-            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = this.__BuildControl__control156();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control157();
-            __ctrl.Add(@__ctrl);
-            @__ctrl = this.__BuildControl__control158();
-            __ctrl.Add(@__ctrl);
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control156();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control157();
+            __ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control158();
+            __ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
