@@ -17,7 +17,7 @@ public partial class view_bill_details
     protected global::System.Web.UI.WebControls.DataGrid dg_indent_details;
     protected global::System.Web.UI.WebControls.DataList dl_pdetails;
     protected global::footer_ascx Footer1;
-    protected global::System.Web.UI.WebControls.GridView gv_part_payment;
+    protected global::System.Web.UI.WebControls.DataGrid gv_part_payment;
     protected global::System.Web.UI.WebControls.HiddenField HiddenField1;
     protected global::System.Web.UI.WebControls.Image Image1;
     protected global::System.Web.UI.WebControls.Image Image4;
