@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="view_bill_details.aspx.cs" Inherits="view_bill_details" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="view_bill_details.2.aspx.cs" Inherits="view_bill_details_2" EnableEventValidation="false" %>
 <%@ Register Src="~/Footer.ascx" TagName="Footer" TagPrefix="uc" %>
 <%@ Register Src="~/Header.ascx" TagName="Header" TagPrefix="uc" %>
 <%@ Register Src="sidemenu_view_reports.ascx" TagName="sidemenu_view_reports" TagPrefix="uc1" %>
