@@ -669,6 +669,7 @@ public partial class view_bill_details : System.Web.UI.Page
             }
             else
             {
+                tbl_pay_exclaim.Visible = true;
                 lblsubmit_result.Text = "Select The Payment-Mode";
             }
 

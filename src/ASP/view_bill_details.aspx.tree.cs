@@ -29,6 +29,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(view_bill_details_aspx @__ctrl) {
+            @__ctrl.EnableEventValidation = false;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 1200, true));
             System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
