@@ -191,6 +191,36 @@ CREATE TABLE pay_sched (
 
 
 ------------------------------------------------------------------------------------------------
+-- Page 3 (src/view_bill_details.3.aspx.cs through src/BLL/BLLAccount.cs): an account's bill
+------------------------------------------------------------------------------------------------
+
+-- An account's current bill, by the bill id (bid) the page is given: bill number, issue date,
+-- last balance (payment) date, the bill period and the previous bill period. last_bal_date
+-- 1 January 1970 means no payment yet (the page shows N/A).
+CREATE TABLE account_master (
+    bid           varchar(20) PRIMARY KEY,
+    bill_number   varchar(20),
+    bill_date     timestamp,
+    last_bal_date timestamp NOT NULL DEFAULT '1970-01-01',
+    start_date    timestamp,
+    end_date      timestamp,
+    pb_start_date timestamp,
+    pb_end_date   timestamp
+);
+
+-- The account's bills; paid 'Y' paid, 'N' due (listed as due bills on the page).
+CREATE TABLE account_bill (
+    bid         varchar(20),
+    bill_number varchar(20),
+    bill_date   timestamp,
+    currency    varchar(10),
+    amount      numeric(18,2),
+    paid        varchar(1) NOT NULL DEFAULT 'N',
+    PRIMARY KEY (bid, bill_number)
+);
+
+
+------------------------------------------------------------------------------------------------
 -- src/AdminWS.cs: lists behind the web service
 ------------------------------------------------------------------------------------------------
 
@@ -295,7 +325,8 @@ $$;
 
 -- prCalneNiaWS_FetchPackagesList @flag, @id: the packages with that active flag, and with that id,
 -- or all of them when @id is left out (null). @id is varchar, compared as an int as SQL Server
--- would convert it.
+-- would convert it: a blank @id (what an HTTP POST or SOAP caller sends for an empty id) is 0,
+-- no package, as in SQL Server; text that is not a number fails.
 CREATE FUNCTION prCalneNiaWS_FetchPackagesList(flag varchar, id varchar DEFAULT NULL)
 RETURNS SETOF package
 LANGUAGE sql STABLE
@@ -303,7 +334,7 @@ AS $$
     SELECT * FROM package p
     WHERE p.active_flag = prCalneNiaWS_FetchPackagesList.flag
       AND (prCalneNiaWS_FetchPackagesList.id IS NULL
-           OR p.package_id = CAST(prCalneNiaWS_FetchPackagesList.id AS integer))
+           OR p.package_id = CAST(COALESCE(NULLIF(trim(prCalneNiaWS_FetchPackagesList.id), ''), '0') AS integer))
     ORDER BY p.package_id
 $$;
 
