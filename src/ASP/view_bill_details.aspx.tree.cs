@@ -65,7 +65,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.@__BuildControltbl_exclaim());
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(6600, 800, true));
             @__parser.AddParsedSubObject(this.@__BuildControltbl_billDRP());
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                    </tr>\r\n                    <tr>\r\n                        <td>\r\n                            "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                    </tr>\r\n                    <tr>\r\n                        <td colspan=\"2\">\r\n                            "));
             @__parser.AddParsedSubObject(this.@__BuildControltbl_bill_details());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             @__parser.AddParsedSubObject(this.@__BuildControltxtpass_code());
