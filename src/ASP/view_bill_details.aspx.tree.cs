@@ -428,30 +428,27 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label @__BuildControllbl_service_charge() {
-            return this.@__BuildControl__control295("lbl_service_charge");
+            return this.lbl_service_charge = this.@__BuildControl__control295("lbl_service_charge");
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label @__BuildControllbl_d_cm() {
-            return this.@__BuildControl__control295("lbl_d_cm");
+            return this.lbl_d_cm = this.@__BuildControl__control295("lbl_d_cm");
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label @__BuildControllbldolar() {
-            return this.@__BuildControl__control295("lbldolar");
+            return this.lbldolar = this.@__BuildControl__control295("lbldolar");
         }
         
         /// <summary>
-        /// The bold labels of the summary line (service charge, currency, rate), each kept in the
-        /// page field of its ID.
+        /// The bold labels of the summary line (service charge, currency, rate); each caller keeps
+        /// its label in the page field of the same name.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label @__BuildControl__control295(string id) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            if (id == "lbl_service_charge") this.lbl_service_charge = @__ctrl;
-            if (id == "lbl_d_cm") this.lbl_d_cm = @__ctrl;
-            if (id == "lbldolar") this.lbldolar = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = id;
             @__ctrl.Font.Bold = true;
