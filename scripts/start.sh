@@ -6,7 +6,7 @@
 set -euo pipefail
 REPO="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
 RUN="$REPO/.run"   # hosting/nginx.conf names the same folder
-SITE_URL="http://127.0.0.1:8080/"
+SITE_URL="http://127.0.0.1:8080/home.aspx"   # the page a user begins at (sign-in)
 FASTCGI_PORT=9000
 export SQLSTUB_PORT="${SQLSTUB_PORT:-1433}"
 # No MSBuild nodes or build servers left running after a build.
@@ -110,5 +110,5 @@ for i in $(seq 1 120); do
     case "$code" in 000|502|503|504) sleep 1 ;; *) break ;; esac
 done
 case "$code" in 000|502|503|504) tail -n 40 "$RUN/fastcgi.log" >&2; die "the site did not answer at $SITE_URL (last status $code)" ;; esac
-say "the site answers ($code from /)"
+say "the site answers ($code from $SITE_URL)"
 echo "$SITE_URL"

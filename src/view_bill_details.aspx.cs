@@ -120,6 +120,7 @@ public partial class view_bill_details : System.Web.UI.Page
             if (ds4.Tables[0].Rows.Count > 0)
             {
                 lblPDETAILS_msg.Text = "";
+                dl_pdetails.Visible = true;
                 dl_pdetails.DataSource = ds4;
                 dl_pdetails.DataBind();
 
@@ -256,6 +257,7 @@ public partial class view_bill_details : System.Web.UI.Page
             {
                 btn_plusminus_DueBill.Enabled = true;
                 tbl_dg_DueBills.Visible = true;
+                lbl_due.Text = "";
                 dg_due.DataSource = ds;
                 dg_due.DataBind();
             }

@@ -1,4 +1,5 @@
 using System.Net;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace BillingTests;
@@ -130,6 +131,17 @@ public class Page1Tests
         await site.PostBack(new Dictionary<string, string> { ["txtpid1"] = "nobody" + hospital.Hid }, imageButton: "ImageButton1");
         Assert.Equal("No booking information Found. Please check the patient id you provided.", Db.Text(site.Html, "lblPDETAILS_msg"));
         Assert.Null(Db.Text(site.Html, "tbl_billDRP"));
+    }
+
+    [Fact]
+    public async Task SearchAfterAMistypedIdShowsTheBookingAndDueBills()
+    {
+        var hospital = new Hospital();
+        using var site = await hospital.Search("nobody" + hospital.Hid);
+        await site.PostBack(new Dictionary<string, string> { ["txtpid1"] = hospital.Pid }, imageButton: "ImageButton1");
+        Assert.Contains("Asha Rao", Db.Text(site.Html, "dl_pdetails"));
+        Assert.Contains(hospital.Due, Db.Text(site.Html, "dg_due"));
+        Assert.DoesNotContain("No due bill(s) found", site.Html);
     }
 
     [Fact]
@@ -269,6 +281,14 @@ public class Page1Tests
         Assert.Matches("id=\"btn_print\"[^>]*OnClick=\"JavaScript: return window.print\\(\\)\"", site.Html);
         await site.PostBack(eventTarget: Select("dg_indent_details", 1));
         Assert.Contains($"openPopup('view_indent_details.aspx?indent=IND{hospital.Hid}', '800px', '450px');", site.Html);
+        var scripts = "";
+        foreach (var src in Regex.Matches(site.Html, "<script\\b[^>]*\\bsrc=\"([^\"]+)\"").Select(m => m.Groups[1].Value).ToList())
+        {
+            await site.Get(WebUtility.HtmlDecode(src));
+            Assert.Equal(HttpStatusCode.OK, site.Response.StatusCode);
+            scripts += site.Html;
+        }
+        Assert.Matches(@"function\s+openPopup\s*\(\s*url\s*,\s*width\s*,\s*height\s*\)", scripts);
     }
 
     [Theory]
