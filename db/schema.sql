@@ -102,8 +102,7 @@ CREATE TABLE bill (
 );
 
 -- Part payments of a bill. The page inserts one per payment attempt with paypal_status 0;
--- paid ones (paypal_status 1) are listed. part_bill_id is 'PB' + 3 digits of the clock, so it
--- is not unique: no primary key.
+-- paid ones (paypal_status 1) are listed. part_bill_id is 'PB' + the clock as a file time.
 CREATE TABLE bill_part_payment (
     hid               integer,
     pid               varchar(20),
@@ -338,13 +337,16 @@ AS $$
     ORDER BY p.package_id
 $$;
 
--- prCalneNiaWS_FetchOtherOffers @flag: the other offers with that active flag.
-CREATE FUNCTION prCalneNiaWS_FetchOtherOffers(flag varchar)
+-- prCalneNiaWS_FetchOtherOffers @flag, @id: the other offers with that active flag, and with that
+-- id, or all of them when @id is left out (null); @id is compared as prCalneNiaWS_FetchPackagesList's.
+CREATE FUNCTION prCalneNiaWS_FetchOtherOffers(flag varchar, id varchar DEFAULT NULL)
 RETURNS SETOF other_offer
 LANGUAGE sql STABLE
 AS $$
     SELECT * FROM other_offer o
     WHERE o.active_flag = prCalneNiaWS_FetchOtherOffers.flag
+      AND (prCalneNiaWS_FetchOtherOffers.id IS NULL
+           OR o.offer_id = CAST(COALESCE(NULLIF(trim(prCalneNiaWS_FetchOtherOffers.id), ''), '0') AS integer))
     ORDER BY o.offer_id
 $$;
 

@@ -174,6 +174,7 @@ public class AdminWS : System.Web.Services.WebService
     /// This method is used to fetch all the records from 'other_offer' table. On the bases of the active flag.
     /// </summary>
     /// <param name="flag">* To identify whether package is active or not.</param>   
+    /// <param name="id">* Used to identify the offer, null for fetching all offers</param>
     /// <returns>DataSet of Active record</returns>    
     [WebMethod(Description = "This method is used to fetch all the records from 'other_offer' table. On the bases of the active flag.")]
     public DataSet Fetch_OtherOffers(String flag, String id)
@@ -183,6 +184,7 @@ public class AdminWS : System.Web.Services.WebService
         cmd.CommandType = CommandType.StoredProcedure;
 
         cmd.Parameters.Add("@flag", SqlDbType.VarChar).Value = flag;
+        cmd.Parameters.Add("@id", SqlDbType.VarChar).Value = id;
         SqlDataAdapter da = new SqlDataAdapter(cmd);
         DataSet myData = new DataSet();
         da.Fill(myData);

@@ -44,13 +44,19 @@ public partial class view_bill_details_2 : System.Web.UI.Page
         {
             dl_pdetails.DataSource = null;
             dl_pdetails.DataBind();
-                con.Open();
-                SqlCommand com = new SqlCommand("select patient_info.pname,patient_info.addr,patient_info.dob,doc_dept.dept,doctor_info.dname,pay_sched.btype,pay_sched.bid,pay_sched.reg_date,pay_sched.bookdate,pay_sched.tdate from patient_info,doc_dept,doctor_info,pay_sched where pay_sched.bid=@bid and pay_sched.spl=doc_dept.id and pay_sched.did=doctor_info.did and patient_info.id=pay_sched.pid", con);
-                com.Parameters.AddWithValue("@bid", val);
-                SqlDataAdapter adp = new SqlDataAdapter(com);
                 DataSet set = new DataSet();
-                adp.Fill(set);
-                con.Close();
+                try
+                {
+                    con.Open();
+                    SqlCommand com = new SqlCommand("select patient_info.pname,patient_info.addr,patient_info.dob,doc_dept.dept,doctor_info.dname,pay_sched.btype,pay_sched.bid,pay_sched.reg_date,pay_sched.bookdate,pay_sched.tdate from patient_info,doc_dept,doctor_info,pay_sched where pay_sched.bid=@bid and pay_sched.spl=doc_dept.id and pay_sched.did=doctor_info.did and patient_info.id=pay_sched.pid", con);
+                    com.Parameters.AddWithValue("@bid", val);
+                    SqlDataAdapter adp = new SqlDataAdapter(com);
+                    adp.Fill(set);
+                }
+                finally
+                {
+                    con.Close();
+                }
                 if (set.Tables.Count > 0 && set.Tables[0].Rows.Count>0 )
                 {
                     lblissue.Visible = false;

@@ -88,7 +88,7 @@ public partial class view_bill_details : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            ex.Message.ToString();
+            lblissue.Text = ex.Message.ToString();
         }
         finally
         {
@@ -175,11 +175,12 @@ public partial class view_bill_details : System.Web.UI.Page
             try
             {
                 conn1.Open();
-                string strSQL = "select distinct(billno),* from bill where pid=@pid and  (status='1' or status='0')";
+                string strSQL = "select distinct(billno),* from bill where pid=@pid and hid=@hid and  (status='1' or status='0')";
 
                 cmd2 = new SqlCommand(strSQL, conn1);
                 cmd2.CommandType = CommandType.Text;
                 cmd2.Parameters.AddWithValue("@pid", ViewState["pid"].ToString());
+                cmd2.Parameters.AddWithValue("@hid", Convert.ToInt32(Session["hid"].ToString()));
                 SqlDataAdapter adpt = new SqlDataAdapter();
                 adpt.SelectCommand = cmd2;
                 DataSet ds = new DataSet();
@@ -244,11 +245,12 @@ public partial class view_bill_details : System.Web.UI.Page
         try
         {
             conn1.Open();
-            string strSQL = "select distinct(billno),* from bill where pid=@pid  and status='2'";
+            string strSQL = "select distinct(billno),* from bill where pid=@pid and hid=@hid  and status='2'";
 
             cmd3 = new SqlCommand(strSQL, conn1);
             cmd3.CommandType = CommandType.Text;
             cmd3.Parameters.AddWithValue("@pid", ViewState["pid"].ToString());
+            cmd3.Parameters.AddWithValue("@hid", Convert.ToInt32(Session["hid"].ToString()));
             SqlDataAdapter adpt = new SqlDataAdapter();
             adpt.SelectCommand = cmd3;
             DataSet ds = new DataSet();
@@ -573,7 +575,7 @@ public partial class view_bill_details : System.Web.UI.Page
                     System.DateTime dt = System.DateTime.Now;
                     long number = dt.ToFileTime();
 
-                    String strpartid = (intial_part + number.ToString().Substring(9, 3));
+                    String strpartid = (intial_part + number.ToString());
 
                     String strp = "insert into bill_part_payment(hid,pid,billno,part_bill_id,username,bill_payment_date,gross_bill,part_amount,remaining_amount,paypal_status) values (" + Convert.ToInt32(Session["hid"].ToString()) + ",@pid,@billno,@part_bill_id,'INTERNET',@bill_payment_date,@gross_bill,@part_amount,@remaining_amount,0)";
 
@@ -626,7 +628,7 @@ public partial class view_bill_details : System.Web.UI.Page
                             {
 
 
-                                string invoice_no = "Order" + System.DateTime.Now.ToFileTime().ToString().Substring(9, 5);
+                                string invoice_no = "Order" + System.DateTime.Now.ToFileTime().ToString();
                                 Session["OrderNo"] = invoice_no;
                                 Session["billno"] = txtbillno.Text;
                                 Session["pname"] = ViewState["pname"].ToString();
@@ -725,7 +727,8 @@ public partial class view_bill_details : System.Web.UI.Page
         }
         catch (Exception e1)
         {
-            e1.Message.ToString();
+            tbl_exclaim.Visible = true;
+            lblmsg.Text = e1.Message.ToString();
         }
         finally
         {
@@ -995,7 +998,8 @@ public partial class view_bill_details : System.Web.UI.Page
     {
         Session["admi_charge"] = txtless.Text;
         tr_pay.Visible = true;
-        double ser = System.Convert.ToDouble(Session["admi_charge"].ToString());
+        double ser;
+        double.TryParse(Session["admi_charge"].ToString(), out ser);
         double tol = ((ser + ((ser * (4)) / 100)));
         lbl_p_adchrg.Text = System.Convert.ToString(tol);
     }
@@ -1003,7 +1007,8 @@ public partial class view_bill_details : System.Web.UI.Page
     {
         Session["admi_charge"] = txtless.Text;
         tr_pay.Visible = true;
-        double ser = System.Convert.ToDouble(Session["admi_charge"].ToString());
+        double ser;
+        double.TryParse(Session["admi_charge"].ToString(), out ser);
         double tol = (ser + ((ser * (7.2)) / 100));
         Session["final_bill"] = tol.ToString();
         lbl_p_adchrg.Text = System.Convert.ToString(tol);

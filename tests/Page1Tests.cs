@@ -92,6 +92,8 @@ public class Page1Tests
     public async Task SearchShowsClearedAndDueBillsAndBookings()
     {
         var hospital = new Hospital();
+        var other = Db.NewId();
+        Db.Run("insert into bill (billno,pid,hid,status) values ($1,$2,$3,'1'),($4,$2,$3,'2')", "OK" + other, hospital.Pid, other, "OD" + other);
         using var site = await hospital.Search();
         var cleared = Db.Text(site.Html, "dg_clear");
         var due = Db.Text(site.Html, "dg_due");
@@ -100,6 +102,8 @@ public class Page1Tests
         Assert.Contains(hospital.Due, due);
         Assert.Contains(hospital.Hidden, due);
         Assert.DoesNotContain(hospital.Cleared, due);
+        Assert.DoesNotContain("OK" + other, cleared);
+        Assert.DoesNotContain("OD" + other, due);
         var bookings = Db.Text(site.Html, "dl_pdetails");
         Assert.Contains("Asha Rao", bookings);
         Assert.Contains("Dr Sen", bookings);
@@ -236,10 +240,14 @@ public class Page1Tests
         using var site = await hospital.Search();
         await site.PostBack(eventTarget: Select("dg_due", 1));
         await site.PostBack(new Dictionary<string, string> { ["txtless"] = "160", ["paymode"] = "chk_paypal" }, "chk_paypal");
+        var before = DateTime.Now.ToFileTime();
         await site.PostBack(imageButton: "btn_pay");
         Assert.Equal(HttpStatusCode.Found, site.Response.StatusCode);
         var location = site.Response.Headers.Location.ToString();
         Assert.Contains($"bill_payment.aspx?pid={hospital.Pid}&bill={hospital.Due}&pname=Asha Rao&part_id=PB", Uri.UnescapeDataString(location));
+        // The part payment's id is the whole clock of the payment, so no two payments share it.
+        var partId = long.Parse(Regex.Match(location, @"part_id=PB(\d+)").Groups[1].Value);
+        Assert.InRange(partId, before, DateTime.Now.ToFileTime());
         Assert.Equal(160m, Db.Run("select part_amount from bill_part_payment where hid=$1 and billno=$2 and paypal_status=0", hospital.Hid, hospital.Due));
         Assert.Equal(hospital.Pid, Db.Run("select pid from bill_payment_problem where hid=$1 and billno=$2", hospital.Hid, hospital.Due));
     }
@@ -253,7 +261,7 @@ public class Page1Tests
         await site.PostBack(new Dictionary<string, string> { ["txtless"] = "100", ["paymode"] = "chk_direc" }, "chk_direc");
         await site.PostBack(imageButton: "btn_pay");
         Assert.Equal(HttpStatusCode.Found, site.Response.StatusCode);
-        Assert.Matches(@"direct_pay\.aspx\?ordNo=Order\d{5}&amt=107\.2$", site.Response.Headers.Location.ToString());
+        Assert.Matches(@"direct_pay\.aspx\?ordNo=Order\d{18}&amt=107\.2$", site.Response.Headers.Location.ToString());
     }
 
     [Fact]

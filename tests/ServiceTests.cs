@@ -73,14 +73,16 @@ public class ServiceTests
     }
 
     [Fact]
-    public async Task OtherOffersByFlag()
+    public async Task OtherOffersByFlagAndId()
     {
         var id = Db.NewId();
         Db.Run("insert into other_offer values ($1,1,$2,'','Y')", id, "Spa" + id);
         Db.Run("insert into other_offer values ($1,1,$2,'','N')", id + 100000, "Gone" + id);
-        var inactive = await Call("Fetch_OtherOffers", ("flag", "N"), ("id", ""));
+        Db.Run("insert into other_offer values ($1,1,$2,'','N')", id + 200000, "Gym" + id);
+        var inactive = await Call("Fetch_OtherOffers", ("flag", "N"), ("id", (id + 100000).ToString()));
         Assert.Contains($">Gone{id}<", inactive);
-        Assert.DoesNotContain("Spa" + id, inactive);
+        Assert.DoesNotContain("Gym" + id, inactive);
+        Assert.DoesNotContain("Spa" + id, await Call("Fetch_OtherOffers", ("flag", "N"), ("id", id.ToString())));
         var active = await Call("Fetch_AllOtherOffers");
         Assert.Contains($">Spa{id}<", active);
         Assert.DoesNotContain("Gone" + id, active);
