@@ -322,10 +322,15 @@ AS $$
     ORDER BY s.state_name
 $$;
 
--- prCalneNiaWS_FetchPackagesList @flag, @id: the packages with that active flag, and with that id,
--- or all of them when @id is left out (null). @id is varchar, compared as an int as SQL Server
--- would convert it: a blank @id (what an HTTP POST or SOAP caller sends for an empty id) is 0,
--- no package, as in SQL Server; text that is not a number fails.
+-- The int that SQL Server converts a varchar id to: a blank id (what an HTTP POST or SOAP caller
+-- sends for an empty id) is 0; text that is not a number fails.
+CREATE FUNCTION sqlserver_int(id varchar)
+RETURNS integer
+LANGUAGE sql IMMUTABLE
+AS $$ SELECT CAST(COALESCE(NULLIF(trim(id), ''), '0') AS integer) $$;
+
+-- prCalneNiaWS_FetchPackagesList @flag, @id: the packages with that active flag, and with that id
+-- (sqlserver_int: a blank id is 0, no package), or all of them when @id is left out (null).
 CREATE FUNCTION prCalneNiaWS_FetchPackagesList(flag varchar, id varchar DEFAULT NULL)
 RETURNS SETOF package
 LANGUAGE sql STABLE
@@ -333,12 +338,12 @@ AS $$
     SELECT * FROM package p
     WHERE p.active_flag = prCalneNiaWS_FetchPackagesList.flag
       AND (prCalneNiaWS_FetchPackagesList.id IS NULL
-           OR p.package_id = CAST(COALESCE(NULLIF(trim(prCalneNiaWS_FetchPackagesList.id), ''), '0') AS integer))
+           OR p.package_id = sqlserver_int(prCalneNiaWS_FetchPackagesList.id))
     ORDER BY p.package_id
 $$;
 
 -- prCalneNiaWS_FetchOtherOffers @flag, @id: the other offers with that active flag, and with that
--- id, or all of them when @id is left out (null); @id is compared as prCalneNiaWS_FetchPackagesList's.
+-- id (sqlserver_int), or all of them when @id is left out (null).
 CREATE FUNCTION prCalneNiaWS_FetchOtherOffers(flag varchar, id varchar DEFAULT NULL)
 RETURNS SETOF other_offer
 LANGUAGE sql STABLE
@@ -346,7 +351,7 @@ AS $$
     SELECT * FROM other_offer o
     WHERE o.active_flag = prCalneNiaWS_FetchOtherOffers.flag
       AND (prCalneNiaWS_FetchOtherOffers.id IS NULL
-           OR o.offer_id = CAST(COALESCE(NULLIF(trim(prCalneNiaWS_FetchOtherOffers.id), ''), '0') AS integer))
+           OR o.offer_id = sqlserver_int(prCalneNiaWS_FetchOtherOffers.id))
     ORDER BY o.offer_id
 $$;
 
