@@ -1,3 +1,4 @@
+// Part of the compiled page: the pharmacy row (tr_pharmacy_details) with the indents grid (dg_indent_details).
 namespace ASP {
     using System;
     using System.Web;

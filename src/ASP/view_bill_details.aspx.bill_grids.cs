@@ -1,3 +1,4 @@
+// Part of the compiled page: the cleared bills grid (dg_clear, in tbl_clear) and the due bills grid (dg_due).
 #pragma warning disable 1591
 
 namespace ASP {

@@ -1,3 +1,4 @@
+// Part of the compiled page: the balance row (tr_balance_amount) with the rebooking balance grid (dg_balance_details).
 #pragma warning disable 1591
 
 namespace ASP {

@@ -1,3 +1,4 @@
+// Part of the compiled page: the bill's charges table (tbl_bill_display_details): bed, OT, testing, service, doctor, medicine and other charges.
 namespace ASP {
     using System.Web;
     using System.Web.Security;

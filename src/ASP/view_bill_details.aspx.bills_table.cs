@@ -1,3 +1,4 @@
+// Part of the compiled page: the bills table (tbl_billDRP) with the due bills, the message table, the currency, the child id row and the bill number.
 namespace ASP {
     
     

@@ -1,3 +1,4 @@
+// Part of the compiled page: the bill details table's payment rows (amount, cleared on, pay button, result) and the footer.
 #pragma warning disable 1591
 
 namespace ASP {
@@ -5,7 +6,6 @@ namespace ASP {
     
     public partial class view_bill_details_aspx : global::view_bill_details, global::System.Web.IHttpHandler {
         
-        #region Web 窗体设计器生成的代码
         /// <summary>
         /// Left, top-aligned cell at 54% width that holds only the chk_direc radio button after a
         /// whitespace literal.
@@ -678,7 +678,6 @@ namespace ASP {
             // renders as an input that shows nothing against a white background.
             return @__ctrl;
         }
-        #endregion
     }
 }
 
