@@ -13,12 +13,10 @@ namespace ASP {
         private void __BuildControl__control248(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo250 = __ctrl.Font;
             // Assigning Names replaces the whole font list, so Verdana is the only family
             // requested for this header.
-            string[] stringArray251 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo250.Names = stringArray251;
             __ctrl.Font.Overline = false;
             // Every header and item style here uses 8pt, which keeps the text size the same across
             // both grids.
@@ -32,10 +30,8 @@ namespace ASP {
         private void __BuildControl__control249(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo252 = __ctrl.Font;
-            string[] stringArray253 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo252.Names = stringArray253;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -70,10 +66,8 @@ namespace ASP {
         private void __BuildControl__control251(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo254 = __ctrl.Font;
-            string[] stringArray255 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo254.Names = stringArray255;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -85,10 +79,8 @@ namespace ASP {
         private void __BuildControl__control252(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo256 = __ctrl.Font;
-            string[] stringArray257 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo256.Names = stringArray257;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -118,10 +110,8 @@ namespace ASP {
         private void __BuildControl__control254(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo258 = __ctrl.Font;
-            string[] stringArray259 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo258.Names = stringArray259;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -133,10 +123,8 @@ namespace ASP {
         private void __BuildControl__control255(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo260 = __ctrl.Font;
-            string[] stringArray261 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo260.Names = stringArray261;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -166,10 +154,8 @@ namespace ASP {
         private void __BuildControl__control257(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo262 = __ctrl.Font;
-            string[] stringArray263 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo262.Names = stringArray263;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -181,10 +167,8 @@ namespace ASP {
         private void __BuildControl__control258(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo264 = __ctrl.Font;
-            string[] stringArray265 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo264.Names = stringArray265;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -214,10 +198,8 @@ namespace ASP {
         private void __BuildControl__control260(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo266 = __ctrl.Font;
-            string[] stringArray267 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo266.Names = stringArray267;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -229,10 +211,8 @@ namespace ASP {
         private void __BuildControl__control261(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo268 = __ctrl.Font;
-            string[] stringArray269 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo268.Names = stringArray269;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -280,7 +260,7 @@ namespace ASP {
         private void __BuildControl__control262(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             // The header uses an RGB background of 44, 97, 169 with bold white text, set
             // separately from the 8pt Verdana used in the columns.
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(97)))), ((int)(((byte)(169)))));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(44, 97, 169);
             __ctrl.Font.Bold = true;
             __ctrl.Font.Italic = false;
             __ctrl.Font.Overline = false;
@@ -588,10 +568,8 @@ namespace ASP {
             __ctrl.BackColor = System.Drawing.Color.DarkGray;
             __ctrl.Font.Bold = true;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo274 = __ctrl.Font;
-            string[] stringArray275 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo274.Names = stringArray275;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -611,10 +589,8 @@ namespace ASP {
         private void __BuildControl__control273(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo276 = __ctrl.Font;
-            string[] stringArray277 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo276.Names = stringArray277;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -629,10 +605,8 @@ namespace ASP {
         private void __BuildControl__control276(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo278 = __ctrl.Font;
-            string[] stringArray279 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo278.Names = stringArray279;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -644,10 +618,8 @@ namespace ASP {
         private void __BuildControl__control277(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo280 = __ctrl.Font;
-            string[] stringArray281 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo280.Names = stringArray281;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -678,10 +650,8 @@ namespace ASP {
         private void __BuildControl__control279(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo282 = __ctrl.Font;
-            string[] stringArray283 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo282.Names = stringArray283;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -693,10 +663,8 @@ namespace ASP {
         private void __BuildControl__control280(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo284 = __ctrl.Font;
-            string[] stringArray285 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo284.Names = stringArray285;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -730,10 +698,8 @@ namespace ASP {
         private void __BuildControl__control282(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo286 = __ctrl.Font;
-            string[] stringArray287 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo286.Names = stringArray287;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -745,10 +711,8 @@ namespace ASP {
         private void __BuildControl__control283(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo288 = __ctrl.Font;
-            string[] stringArray289 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo288.Names = stringArray289;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -780,10 +744,8 @@ namespace ASP {
         private void __BuildControl__control285(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo290 = __ctrl.Font;
-            string[] stringArray291 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo290.Names = stringArray291;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -795,10 +757,8 @@ namespace ASP {
         private void __BuildControl__control286(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo292 = __ctrl.Font;
-            string[] stringArray293 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo292.Names = stringArray293;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -830,10 +790,8 @@ namespace ASP {
         private void __BuildControl__control288(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo fontInfo294 = __ctrl.Font;
-            string[] stringArray295 = new string[1] {
+            __ctrl.Font.Names = new string[1] {
                     "Verdana"};
-            fontInfo294.Names = stringArray295;
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;

@@ -10,7 +10,7 @@ namespace ASP {
         private void __BuildControl__control80(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             // This header colour matches __BuildControl__control120 used by dg_due. Keep the two
             // in step.
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(44)), ((int)(97)), ((int)(169)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(44, 97, 169);
             __ctrl.Font.Bold = true;
             __ctrl.Font.Italic = false;
             __ctrl.Font.Overline = false;
@@ -617,7 +617,7 @@ namespace ASP {
             // FromArgb(44, 97, 169) gives an opaque colour with alpha 255. This is the same header
             // colour set in __BuildControl__control80 for dg_clear, so changing one grid's header
             // without the other makes them differ.
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(44)), ((int)(97)), ((int)(169)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(44, 97, 169);
             __ctrl.Font.Bold = true;
             __ctrl.Font.Italic = false;
             __ctrl.Font.Overline = false;

@@ -13,9 +13,9 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control321() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "left";
+            @__ctrl.Align = "left";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 54%; height: 26px");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).VAlign = "top";
+            @__ctrl.VAlign = "top";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                        "));
             global::System.Web.UI.WebControls.RadioButton @__ctrl1;
@@ -50,8 +50,8 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control323() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "right";
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 3;
+            @__ctrl.Align = "right";
+            @__ctrl.ColSpan = 3;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 26px");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                        Final Amount For&nbsp; Payment : &nbsp;"));
@@ -66,13 +66,13 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbl_p_adchrg = @__ctrl;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbl_p_adchrg";
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Bold = true;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
                     "Verdana"};
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).ForeColor = global::System.Drawing.Color.Black;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = global::System.Drawing.Color.Black;
             return @__ctrl;
         }
         
@@ -83,11 +83,11 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lblcurrency3 = @__ctrl;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblcurrency3";
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Bold = false;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Visible = false;
+            @__ctrl.Font.Bold = false;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.Visible = false;
             return @__ctrl;
         }
         
@@ -99,7 +99,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control324() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "left";
+            @__ctrl.Align = "left";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 54%; height: 26px");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                        "));
@@ -141,8 +141,8 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control326() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "right";
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 2;
+            @__ctrl.Align = "right";
+            @__ctrl.ColSpan = 2;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 27%; height: 26px");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                        <span style=\"font-size: 8pt; color: #000000; font-family: Verdana\">Bill Cleared On :</span>"));
@@ -153,13 +153,13 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbl_ClearedOn = @__ctrl;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbl_ClearedOn";
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Bold = true;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
                     "Verdana"};
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).ForeColor = global::System.Drawing.Color.Red;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = global::System.Drawing.Color.Red;
             return @__ctrl;
         }
         
@@ -169,7 +169,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control327() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "left";
+            @__ctrl.Align = "left";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 19%; height: 26px");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                        &nbsp;"));
@@ -182,7 +182,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control328() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "left";
+            @__ctrl.Align = "left";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 54%; height: 26px");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                "));
@@ -220,8 +220,8 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control331() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "center";
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 4;
+            @__ctrl.Align = "center";
+            @__ctrl.ColSpan = 4;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 14px");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                        &nbsp;&nbsp;\r\n                                                                                    "));
@@ -249,7 +249,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.ImageButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ImageButton();
             this.btn_pay = @__ctrl;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btn_pay";
             @__ctrl.ImageUrl = "~/Button/new_btn_pay.png";
             @__ctrl.Click += new global::System.Web.UI.ImageClickEventHandler(this.btn_pay_Click);
@@ -263,8 +263,8 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control334() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "left";
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 4;
+            @__ctrl.Align = "left";
+            @__ctrl.ColSpan = 4;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-left: 27%; width: 100%");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                        "));
@@ -291,7 +291,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Image @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Image();
             this.Image4 = @__ctrl;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Image4";
             @__ctrl.ImageUrl = "~/icons/exclamation.jpg";
             return @__ctrl;
@@ -304,10 +304,10 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control341() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "right";
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).RowSpan = 2;
+            @__ctrl.Align = "right";
+            @__ctrl.RowSpan = 2;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 2%");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).VAlign = "top";
+            @__ctrl.VAlign = "top";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                                    "));
             global::System.Web.UI.WebControls.Image @__ctrl1;
@@ -324,23 +324,23 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lblsubmit_result = @__ctrl;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblsubmit_result";
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Bold = false;
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.Font.Bold = false;
+            @__ctrl.Font.Names = new string[] {
                     "Verdana"};
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: #ff0000");
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new global::System.Web.UI.WebControls.Unit(97D, global::System.Web.UI.WebControls.UnitType.Percentage);
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(97D, global::System.Web.UI.WebControls.UnitType.Percentage);
             return @__ctrl;
         }
         
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control342() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "left";
+            @__ctrl.Align = "left";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 98%; height: 18px");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).VAlign = "bottom";
+            @__ctrl.VAlign = "bottom";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                        "));
             global::System.Web.UI.WebControls.Label @__ctrl1;
@@ -368,7 +368,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control345() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "left";
+            @__ctrl.Align = "left";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 98%");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                                                "));
@@ -418,8 +418,8 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control337() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "left";
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 4;
+            @__ctrl.Align = "left";
+            @__ctrl.ColSpan = 4;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-right: 5px; padding-left: 27%; padding-bottom: 5px;\r\n                                                                                        width: 100%; padding-top: 5px");
             global::System.Web.UI.HtmlControls.HtmlTable @__ctrl1;
             @__ctrl1 = this.__BuildControltbl_pay_exclaim();
@@ -504,8 +504,8 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control298() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "center";
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 4;
+            @__ctrl.Align = "center";
+            @__ctrl.ColSpan = 4;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-right: 5px; padding-left: 5px; padding-bottom: 5px;\r\n                                                            width: 100%; padding-top: 5px");
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             // The large static markup around the print link and the charge labels is read from the
@@ -556,8 +556,8 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control348() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "left";
-            ((global::System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 4;
+            @__ctrl.Align = "left";
+            @__ctrl.ColSpan = 4;
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
             return @__ctrl;
@@ -659,8 +659,8 @@ namespace ASP {
             global::footer_ascx @__ctrl;
             @__ctrl = new global::footer_ascx();
             this.Footer1 = @__ctrl;
-            ((global::System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
-            ((global::System.Web.UI.Control)(@__ctrl)).ID = "Footer1";
+            @__ctrl.InitializeAsUserControl(this.Page);
+            @__ctrl.ID = "Footer1";
             return @__ctrl;
         }
         
@@ -668,12 +668,12 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtpass_code = @__ctrl;
-            ((global::System.Web.UI.WebControls.TextBox)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txtpass_code";
-            ((global::System.Web.UI.WebControls.TextBox)(@__ctrl)).BorderColor = global::System.Drawing.Color.White;
-            ((global::System.Web.UI.WebControls.TextBox)(@__ctrl)).BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            ((global::System.Web.UI.WebControls.TextBox)(@__ctrl)).ForeColor = global::System.Drawing.Color.White;
-            ((global::System.Web.UI.WebControls.TextBox)(@__ctrl)).TextMode = global::System.Web.UI.WebControls.TextBoxMode.Password;
+            @__ctrl.BorderColor = global::System.Drawing.Color.White;
+            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ForeColor = global::System.Drawing.Color.White;
+            @__ctrl.TextMode = global::System.Web.UI.WebControls.TextBoxMode.Password;
             // The box is password-mode with white text and a zero-width white border, so it
             // renders as an input that shows nothing against a white background.
             return @__ctrl;

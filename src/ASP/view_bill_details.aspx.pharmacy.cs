@@ -346,7 +346,7 @@ namespace ASP {
         /// property a column style sets takes precedence over these grid-wide values.
         /// </summary>
         private void @__BuildControl__control228(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(97)))), ((int)(((byte)(169)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(44, 97, 169);
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Italic = false;
             @__ctrl.Font.Overline = false;

@@ -13,7 +13,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public view_bill_details_aspx() {
-            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/view_bill_details.aspx";
+            this.AppRelativeVirtualPath = "~/view_bill_details.aspx";
             if ((global::ASP.view_bill_details_aspx.@__initialized == false)) {
                 global::ASP.view_bill_details_aspx.@__stringResource = this.ReadStringResource();
                 global::ASP.view_bill_details_aspx.@__initialized = true;
