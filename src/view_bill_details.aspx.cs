@@ -71,20 +71,15 @@ public partial class view_bill_details : System.Web.UI.Page
         try
         {
             conn1.Open();
-            SqlCommand cmd1 = null;
-
-            cmd1 = new SqlCommand("HOS_righttime", conn1);
+            SqlCommand cmd1 = new SqlCommand("HOS_righttime", conn1);
             cmd1.CommandType = CommandType.StoredProcedure;
-            SqlParameter param1 = new SqlParameter();
-
-            param1 = new SqlParameter("@hid", SqlDbType.Int);
+            SqlParameter param1 = new SqlParameter("@hid", SqlDbType.Int);
             param1.Direction = ParameterDirection.Input;
             param1.Value = Session["hid"].ToString();
             cmd1.Parameters.Add(param1);
 
-            DateTime BX;
-            BX = System.Convert.ToDateTime(cmd1.ExecuteScalar().ToString());
-            lblissue.Text = BX.ToShortDateString();
+            DateTime righttime = Convert.ToDateTime(cmd1.ExecuteScalar().ToString());
+            lblissue.Text = righttime.ToShortDateString();
         }
         catch (Exception ex)
         {
@@ -160,7 +155,7 @@ public partial class view_bill_details : System.Web.UI.Page
 
     private void search_button_work()
     {
-        ViewState["pid"] = txtpid1.Text; ;
+        ViewState["pid"] = txtpid1.Text;
         Session["pid"] = txtpid1.Text;
         tbl_exclaim.Visible = false;
 
@@ -535,7 +530,7 @@ public partial class view_bill_details : System.Web.UI.Page
                 cmd.CommandType = CommandType.Text;
                 cmd.Parameters.AddWithValue("@billno", txtbillno.Text);
                 cmd.Parameters.AddWithValue("@pid", ViewState["pid"].ToString());
-                cmd.ExecuteNonQuery().ToString();
+                cmd.ExecuteNonQuery();
             }
             catch (Exception e1)
             {
@@ -718,7 +713,6 @@ public partial class view_bill_details : System.Web.UI.Page
             tr_balance_amount.Visible = true;
 
             tbl_balance_amount.Visible = true;
-            tbl_balance_amount.Visible = true;
             dg_balance_details.DataSource = ds;
             dg_balance_details.DataBind();
 
@@ -784,7 +778,6 @@ public partial class view_bill_details : System.Web.UI.Page
 
                     txtissue.Text = ds.Tables[0].Rows[0]["bill_issue_date"].ToString();
 
-                    String status1 = ds.Tables[0].Rows[0]["status"].ToString();
                     btn_pay.Visible = false;
 
                     tr_bal_paying.Visible = false;
@@ -897,7 +890,6 @@ public partial class view_bill_details : System.Web.UI.Page
 
                     txtissue.Text = ds.Tables[0].Rows[0]["bill_issue_date"].ToString();
 
-                    String status1 = ds.Tables[0].Rows[0]["status"].ToString();
                     btn_pay.Visible = true;
 
 
@@ -1000,8 +992,8 @@ public partial class view_bill_details : System.Web.UI.Page
         tr_pay.Visible = true;
         double ser;
         double.TryParse(Session["admi_charge"].ToString(), out ser);
-        double tol = ((ser + ((ser * (4)) / 100)));
-        lbl_p_adchrg.Text = System.Convert.ToString(tol);
+        double tol = ser + ser * 4 / 100;
+        lbl_p_adchrg.Text = Convert.ToString(tol);
     }
     protected void chk_direc_CheckedChanged(object sender, EventArgs e)
     {
@@ -1009,8 +1001,8 @@ public partial class view_bill_details : System.Web.UI.Page
         tr_pay.Visible = true;
         double ser;
         double.TryParse(Session["admi_charge"].ToString(), out ser);
-        double tol = (ser + ((ser * (7.2)) / 100));
+        double tol = ser + ser * 7.2 / 100;
         Session["final_bill"] = tol.ToString();
-        lbl_p_adchrg.Text = System.Convert.ToString(tol);
+        lbl_p_adchrg.Text = Convert.ToString(tol);
     }
 }
