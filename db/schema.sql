@@ -34,7 +34,7 @@ CREATE DOMAIN datetime AS timestamp;
 
 
 ------------------------------------------------------------------------------------------------
--- Page 1 (src/view_bill_details.aspx.cs): a hospital's bills for a patient
+-- The bills page (src/view_bill_details.aspx.cs): a hospital's bills for a patient
 ------------------------------------------------------------------------------------------------
 
 -- Hospital settings: bill currency, PayPal account, service charge percentage.
@@ -155,7 +155,7 @@ AS $$ SELECT now()::timestamp $$;
 
 
 ------------------------------------------------------------------------------------------------
--- Page 2 (src/view_bill_details.2.aspx.cs): a booking looked up by bill id
+-- The booking page (src/view_bill_details.2.aspx.cs): a booking looked up by bill id
 ------------------------------------------------------------------------------------------------
 
 CREATE TABLE patient_info (
@@ -190,7 +190,7 @@ CREATE TABLE pay_sched (
 
 
 ------------------------------------------------------------------------------------------------
--- Page 3 (src/view_bill_details.3.aspx.cs through src/BLL/BLLAccount.cs): an account's bill
+-- The account bill page (src/view_bill_details.3.aspx.cs through src/BLL/BLLAccount.cs): an account's bill
 ------------------------------------------------------------------------------------------------
 
 -- An account's current bill, by the bill id (bid) the page is given: bill number, issue date,

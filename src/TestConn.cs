@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// Gives page 2 the site's connection string, the same setting 'connstr' that common.connect() reads.
+/// Gives the booking page (view_bill_details.2.aspx) the site's connection string, the same setting 'connstr' that common.connect() reads.
 /// </summary>
 public class TestConn
 {

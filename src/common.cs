@@ -2,7 +2,7 @@ using System;
 using System.Configuration;
 
 /// <summary>
-/// Gives page 1 the site's connection string, the setting 'connstr' of web.config.
+/// Gives the bills page (view_bill_details.aspx) the site's connection string, the setting 'connstr' of web.config.
 /// </summary>
 public class common
 {

@@ -1,5 +1,5 @@
 // Sign-in stand-in: the site's real sign-in is not part of this code. It signs in the hospital
-// whose id is given, as page 1 expects to find it in the session (hid, currency).
+// whose id is given, as the bills page expects to find it in the session (hid, currency).
 using System;
 using System.Data.SqlClient;
 using System.Web.UI;

@@ -1,4 +1,4 @@
-// Control fields of /view_bill_details.2.aspx (page 2): the controls that its code and builders use.
+// Control fields of /view_bill_details.2.aspx, the booking page: the controls that its code and builders use.
 
 public partial class view_bill_details_2
 {

@@ -1,4 +1,4 @@
-// Control fields of /view_bill_details.3.aspx (page 3): the controls that its code and builders use.
+// Control fields of /view_bill_details.3.aspx, the account bill page: the controls that its code and builders use.
 
 public partial class view_bill_details_3
 {

@@ -1,4 +1,4 @@
-// Control fields of /view_bill_details.aspx (page 1): the controls that its code and builders use.
+// Control fields of /view_bill_details.aspx, the bills page: the controls that its code and builders use.
 
 public partial class view_bill_details
 {

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 namespace BLL
 {
     /// <summary>
-    /// This class is used to fetch an account's bill details for page 3 (view_bill_details.3.aspx).
+    /// This class is used to fetch an account's bill details for the account bill page (view_bill_details.3.aspx).
     /// </summary>
     public class BLLAccount
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace BillingTests;
 
 /// <summary>/view_bill_details.aspx: a signed-in hospital's bills for a patient.</summary>
-public class Page1Tests
+public class BillsPageTests
 {
     /// <summary>A hospital of its own (currency rate 80, service charge 2%) with one patient who has
     /// a cleared bill (with a part payment, a pharmacy indent and a child id), a due bill and a bill
@@ -31,7 +31,7 @@ public class Page1Tests
             Db.Run("insert into patient_rebooking_balance values ($1,$2,1000,200,100,704)", Pid, Hid);
         }
 
-        /// <summary>Signs in through home.aspx and opens page 1.</summary>
+        /// <summary>Signs in through home.aspx and opens the bills page.</summary>
         public async Task<Site> SignIn()
         {
             var site = new Site();

@@ -4,7 +4,7 @@ using Xunit;
 namespace BillingTests;
 
 /// <summary>/view_bill_details.2.aspx: a booking looked up by its bill id.</summary>
-public class Page2Tests
+public class BookingPageTests
 {
     /// <summary>A booking of its own, with its patient, department and doctor; gives its bill id.</summary>
     static string NewBooking()

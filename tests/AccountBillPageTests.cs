@@ -4,7 +4,7 @@ using Xunit;
 namespace BillingTests;
 
 /// <summary>/view_bill_details.3.aspx: an account's bill by its id.</summary>
-public class Page3Tests
+public class AccountBillPageTests
 {
     /// <summary>An account bill of its own (last paid on the given date) with one paid bill.</summary>
     static string NewAccount(string lastPaid)
